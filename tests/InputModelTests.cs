@@ -243,7 +243,7 @@ public class InputModelTests
 	public void SurveyAnswerRejectsIntMaxValue()
 	{
 		var (_, errors) = Bind<SurveyAnswerInputModel>($$"""{"surveyId":{{int.MaxValue}},"questionId":2}""");
-		Assert.Single(errors);
+		Assert.Equal("The field SurveyId must be between 1 and 2147483646.", Assert.Single(errors));
 	}
 
 	[Fact]
