@@ -17,14 +17,14 @@ namespace Marvin.Models.InputModels
         /// Id of the organization this agreement is associated with
         /// </summary>
         [Required]
-        [Range(0, int.MaxValue)]
+        [Range(1, int.MaxValue)]
         public int OrganizationId { get; set; }
         
         /// <summary>
         /// Id of the agreement this organization is associated with
         /// </summary>
         [Required]
-        [Range(0, int.MaxValue)]
+        [Range(1, int.MaxValue)]
         public int AgreementId { get; set; }
     }
 }
